@@ -1,0 +1,10 @@
+using EMS.Impl.RegionalService;
+using System.Net.Http;
+using System.Web.Http;
+
+namespace EMS.Web.Controllers
+{
+    public class AzureBlobStorageController : AzureBlobStorageControllerImpl
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using EMS.Impl.Controllers;
+using EMS.Impl.RegionalService;
+using System.Net.Http;
+using System.Web.Http;
+
+namespace EMS.Web.Controllers
+{
+    public class HealthController : HealthControllerImpl
+    {
+    }
+}
