@@ -18,7 +18,7 @@ namespace EMS.Web
                 .MapHttpRoute(
                     "SEEEMSAzureBlobStorageProxy",
                           "seeazstorage/.blob.core.windows.net/{fileBlobRef}",
-                          new { @event = "AzureBlobStorage", fileBlobRef = RouteParameter.Optional }, null, messageHandler);
+                          new { @controller = "AzureBlobStorage", fileBlobRef = RouteParameter.Optional }, null, messageHandler);
 
             config.Routes.MapHttpRoute(
                 "TestApi",

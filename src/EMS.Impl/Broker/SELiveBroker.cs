@@ -1,0 +1,6 @@
+namespace EMS.Impl.Broker
+{
+    public class SELiveBroker
+    {
+    }
+}

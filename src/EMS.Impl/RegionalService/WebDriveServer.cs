@@ -1,0 +1,6 @@
+namespace EMS.Impl.RegionalService
+{
+    public class WebDriveServer
+    {
+    }
+}
