@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
 using System.Web.Http;
 
 namespace EMS.Impl.Controllers
@@ -9,6 +11,10 @@ namespace EMS.Impl.Controllers
     {
         public Dictionary<string, string> Get()
         {
+            if (!Request.IsLocal())
+            {
+                throw new HttpResponseException(HttpStatusCode.Forbidden);
+            }
             var settings = ConfigurationManager.AppSettings;
             return settings.AllKeys.ToDictionary(k => k, k => settings[k]);
         }
