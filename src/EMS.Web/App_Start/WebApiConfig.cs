@@ -11,9 +11,9 @@ namespace EMS.Web
         {
             // Web API routes
             config.MapHttpAttributeRoutes();
-            DelegatingHandler[] messageHandles = new DelegatingHandler[] { new HeadHandler() };
+            DelegatingHandler[] messageHandlers = new DelegatingHandler[] { new HeadHandler() };
             HttpMessageHandler messageHandler = HttpClientFactory.CreatePipeline(
-                new HttpControllerDispatcher(config), messageHandles);
+                new HttpControllerDispatcher(config), messageHandlers);
             config.Routes
                 .MapHttpRoute(
                     "SEEEMSAzureBlobStorageProxy",
